@@ -7,6 +7,7 @@ using Android.Views;
 namespace GarlaTix.MaterialDialogs {
 	public partial class MaterialDialog {
 		public partial class Builder : global::Java.Lang.Object {
+			static IntPtr id_itemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_;
 			/// <summary>
 			/// Binds the Java itemsCallbackMultiChoice method. The return value is the builder
 			/// handed back by Java and wrapped as a managed object, so calls can be chained.
@@ -49,6 +50,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsCallbackSingleChoice_ILcom_garlatix_materialdialogs_MaterialDialog_ListCallbackSingleChoice_;
 #pragma warning disable 0169
 			/// <summary>
 			/// Makes the delegate through which Java calls the single-choice override, once, and
@@ -76,6 +78,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsCallbackSingleChoice_ILcom_garlatix_materialdialogs_MaterialDialog_ListCallbackSingleChoice_;
 			[Android.Runtime.Register ("itemsCallbackSingleChoice", "(ILcom/garlatix/materialdialogs/MaterialDialog$ListCallbackSingleChoice;)Lcom/garlatix/materialdialogs/MaterialDialog$Builder;", "GetItemsCallbackSingleChoice_ILcom_garlatix_materialdialogs_MaterialDialog_ListCallbackSingleChoice_Handler")]
 			public virtual unsafe global::GarlaTix.MaterialDialogs.MaterialDialog.Builder ItemsCallbackSingleChoice (int p0, global::GarlaTix.MaterialDialogs.MaterialDialog.IListCallbackSingleChoice p1)
 			{
@@ -97,6 +100,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsColor_I;
 #pragma warning disable 0169
 			static Delegate GetItemsColor_IHandler ()
 			{
@@ -112,6 +116,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsColor_I;
 			/// <summary>
 			/// Binds itemsColor. The int is passed straight to Java unchanged; this layer does not
 			/// check its value or range.
@@ -131,6 +136,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsColorAttr_I;
 #pragma warning disable 0169
 			static Delegate GetItemsColorAttr_IHandler ()
 			{
@@ -146,6 +152,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsColorAttr_I;
 			/// <summary>
 			/// Binds itemsColorAttr. Same call pattern as ItemsColor; only the Java method name
 			/// differs.
@@ -165,6 +172,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsColorRes_I;
 #pragma warning disable 0169
 			static Delegate GetItemsColorRes_IHandler ()
 			{
@@ -180,6 +188,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsColorRes_I;
 			/// <summary>
 			/// Binds itemsColorRes. Same call pattern as ItemsColor; the int goes to Java
 			/// unchecked.
@@ -199,6 +208,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsDisabledIndices_arrayLjava_lang_Integer_;
 #pragma warning disable 0169
 			static Delegate GetItemsDisabledIndices_arrayLjava_lang_Integer_Handler ()
 			{
@@ -225,6 +235,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsDisabledIndices_arrayLjava_lang_Integer_;
 			/// <summary>
 			/// Because of params, a call with no arguments sends an empty array rather than null.
 			/// </summary>
@@ -251,6 +262,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsGravity_Lcom_garlatix_materialdialogs_GravityEnum_;
 #pragma warning disable 0169
 			static Delegate GetItemsGravity_Lcom_garlatix_materialdialogs_GravityEnum_Handler ()
 			{
@@ -269,6 +281,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsGravity_Lcom_garlatix_materialdialogs_GravityEnum_;
 			[Android.Runtime.Register ("itemsGravity", "(Lcom/garlatix/materialdialogs/GravityEnum;)Lcom/garlatix/materialdialogs/MaterialDialog$Builder;", "GetItemsGravity_Lcom_garlatix_materialdialogs_GravityEnum_Handler")]
 			public virtual unsafe global::GarlaTix.MaterialDialogs.MaterialDialog.Builder ItemsGravity (global::GarlaTix.MaterialDialogs.GravityEnum p0)
 			{
@@ -287,6 +300,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsIds_I;
 #pragma warning disable 0169
 			static Delegate GetItemsIds_IHandler ()
 			{
@@ -302,6 +316,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsIds_I;
 			[Android.Runtime.Register ("itemsIds", "(I)Lcom/garlatix/materialdialogs/MaterialDialog$Builder;", "GetItemsIds_IHandler")]
 			public virtual unsafe global::GarlaTix.MaterialDialogs.MaterialDialog.Builder ItemsIds (int p0)
 			{
@@ -317,6 +332,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsIds_arrayI;
 #pragma warning disable 0169
 			static Delegate GetItemsIds_arrayIHandler ()
 			{
@@ -340,6 +356,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsIds_arrayI;
 			[Android.Runtime.Register ("itemsIds", "([I)Lcom/garlatix/materialdialogs/MaterialDialog$Builder;", "GetItemsIds_arrayIHandler")]
 			public virtual unsafe global::GarlaTix.MaterialDialogs.MaterialDialog.Builder ItemsIds (int[] p0)
 			{
@@ -365,6 +382,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_itemsLongCallback_Lcom_garlatix_materialdialogs_MaterialDialog_ListLongCallback_;
 #pragma warning disable 0169
 			static Delegate GetItemsLongCallback_Lcom_garlatix_materialdialogs_MaterialDialog_ListLongCallback_Handler ()
 			{
@@ -383,6 +401,7 @@ namespace GarlaTix.MaterialDialogs {
 			}
 #pragma warning restore 0169
 
+			static IntPtr id_itemsLongCallback_Lcom_garlatix_materialdialogs_MaterialDialog_ListLongCallback_;
 			[Android.Runtime.Register ("itemsLongCallback", "(Lcom/garlatix/materialdialogs/MaterialDialog$ListLongCallback;)Lcom/garlatix/materialdialogs/MaterialDialog$Builder;", "GetItemsLongCallback_Lcom_garlatix_materialdialogs_MaterialDialog_ListLongCallback_Handler")]
 			public virtual unsafe global::GarlaTix.MaterialDialogs.MaterialDialog.Builder ItemsLongCallback (global::GarlaTix.MaterialDialogs.MaterialDialog.IListLongCallback p0)
 			{
@@ -401,6 +420,7 @@ namespace GarlaTix.MaterialDialogs {
 				return __ret;
 			}
 
+			static Delegate cb_keyListener_Landroid_content_DialogInterface_OnKeyListener_;
 #pragma warning disable 0169
 			static Delegate GetKeyListener_Landroid_content_DialogInterface_OnKeyListener_Handler ()
 			{
@@ -420,6 +440,23 @@ namespace GarlaTix.MaterialDialogs {
 				return JNIEnv.ToLocalJniHandle (__this.KeyListener (p0));
 			}
 #pragma warning restore 0169
+
+			static IntPtr id_keyListener_Landroid_content_DialogInterface_OnKeyListener_;
+			[Android.Runtime.Register ("keyListener", "(Landroid/content/DialogInterface$OnKeyListener;)Lcom/garlatix/materialdialogs/MaterialDialog$Builder;", "GetKeyListener_Landroid_content_DialogInterface_OnKeyListener_Handler")]
+			public virtual unsafe global::GarlaTix.MaterialDialogs.MaterialDialog.Builder KeyListener (global::Android.Content.IDialogInterfaceOnKeyListener p0)
+			{
+				if (id_keyListener_Landroid_content_DialogInterface_OnKeyListener_ == IntPtr.Zero)
+					id_keyListener_Landroid_content_DialogInterface_OnKeyListener_ = JNIEnv.GetMethodID (class_ref, "keyListener", "(Landroid/content/DialogInterface$OnKeyListener;)Lcom/garlatix/materialdialogs/MaterialDialog$Builder;");
+				global::GarlaTix.MaterialDialogs.MaterialDialog.Builder __ret;
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					__ret = global::Java.Lang.Object.GetObject<global::GarlaTix.MaterialDialogs.MaterialDialog.Builder>(JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_keyListener_Landroid_content_DialogInterface_OnKeyListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					__ret = global::Java.Lang.Object.GetObject<global::GarlaTix.MaterialDialogs.MaterialDialog.Builder>(JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "keyListener", "(Landroid/content/DialogInterface$OnKeyListener;)Lcom/garlatix/materialdialogs/MaterialDialog$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+				global::System.GC.KeepAlive (p0);
+				return __ret;
+			}
 		}
 	}
 }
