@@ -7,6 +7,27 @@ using Android.Views;
 namespace GarlaTix.MaterialDialogs {
 	public partial class MaterialDialog {
 		public partial class Builder : global::Java.Lang.Object {
+			static Delegate cb_itemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_;
+#pragma warning disable 0169
+			static Delegate GetItemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_Handler ()
+			{
+				if (cb_itemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_ == null)
+					cb_itemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_ItemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_);
+				return cb_itemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_;
+			}
+
+			static IntPtr n_ItemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+			{
+				global::GarlaTix.MaterialDialogs.MaterialDialog.Builder __this = global::Java.Lang.Object.GetObject<global::GarlaTix.MaterialDialogs.MaterialDialog.Builder> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+				global::Java.Lang.Integer[] p0 = (global::Java.Lang.Integer[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (global::Java.Lang.Integer));
+				global::GarlaTix.MaterialDialogs.MaterialDialog.IListCallbackMultiChoice p1 = global::Java.Lang.Object.GetObject<global::GarlaTix.MaterialDialogs.MaterialDialog.IListCallbackMultiChoice> (native_p1, JniHandleOwnership.DoNotTransfer);
+				IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ItemsCallbackMultiChoice (p0, p1));
+				if (p0 != null)
+					JNIEnv.CopyArray (p0, native_p0);
+				return __ret;
+			}
+#pragma warning restore 0169
+
 			static IntPtr id_itemsCallbackMultiChoice_arrayLjava_lang_Integer_Lcom_garlatix_materialdialogs_MaterialDialog_ListCallbackMultiChoice_;
 			/// <summary>
 			/// Binds the Java itemsCallbackMultiChoice method. The return value is the builder

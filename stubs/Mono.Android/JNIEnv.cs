@@ -131,8 +131,36 @@ namespace Android.Runtime {
 			return args;
 		}
 
-		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) =>
-			CallNonvirtualObjectMethod (jobject, IntPtr.Zero, jmethod, parms);
+		// A virtual call: where the object's peer overrides the managed method registered for the Java one, the
+		// [Register]'s connector gives the delegate that calls the override, as on a device.
+		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms)
+		{
+			var method = (MethodInfo) Get (jmethod);
+			var callback = Override (PeerOf (Get (jobject)), method.Name, Signature (method));
+			if (callback == null)
+				return CallNonvirtualObjectMethod (jobject, IntPtr.Zero, jmethod, parms);
+			var args = Arguments (method, parms).Select (a => a is int ? a : NewReference (a, false)).Prepend (jobject).Prepend (IntPtr.Zero).ToArray ();
+			try {
+				return (IntPtr) callback.DynamicInvoke (args);
+			} finally {
+				foreach (var local in args.Skip (2).OfType<IntPtr> ())
+					DeleteLocalRef (local);
+			}
+		}
+
+		static Delegate Override (Java.Lang.Object peer, string name, string signature)
+		{
+			for (var type = peer?.GetType (); type != null; type = type.BaseType)
+				foreach (var bound in type.GetMethods (BindingFlags.Public | BindingFlags.Instance | BindingFlags.DeclaredOnly)) {
+					var register = bound.GetCustomAttribute<RegisterAttribute> (false);
+					if (register == null || register.Name != name || register.Signature != signature)
+						continue;
+					if (peer.GetType ().GetMethod (bound.Name, bound.GetParameters ().Select (p => p.ParameterType).ToArray ()).DeclaringType == type)
+						return null;
+					return (Delegate) type.GetMethod (register.Connector, BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
+				}
+			return null;
+		}
 
 		public static unsafe IntPtr CallNonvirtualObjectMethod (IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms)
 		{
