@@ -84,9 +84,12 @@ namespace Android.Runtime {
 		// The Java type of a managed one: int as it is, else that of its nearest base with [Register].
 		static Type JavaType (Type managed)
 		{
-			while (!managed.IsPrimitive && managed.GetCustomAttribute<RegisterAttribute> (false) == null)
+			if (managed.IsPrimitive)
+				return managed;
+			RegisterAttribute register;
+			while ((register = managed.GetCustomAttribute<RegisterAttribute> (false)) == null)
 				managed = managed.BaseType;
-			return managed.IsPrimitive ? managed : JavaType (managed.GetCustomAttribute<RegisterAttribute> (false).Name);
+			return JavaType (register.Name);
 		}
 
 		public static IntPtr FindClass (string name, ref IntPtr cachedJniClassHandle)
